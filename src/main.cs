@@ -4,6 +4,10 @@ namespace selbevio
 {
     public class main : MBSubModuleBase
     {
+        protected override void OnSubModuleLoad()
+        {
+            new global::HarmonyLib.Harmony("selbevio").PatchAll(typeof(main).Assembly);
+        }
         public override void OnGameInitializationFinished(global::TaleWorlds.Core.Game game)
         {
             // Campaign.Current is only valid in campaigns; other game modes return before it is
