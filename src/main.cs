@@ -1,3 +1,6 @@
+using HarmonyLib;
+using TaleWorlds.CampaignSystem;
+using TaleWorlds.CampaignSystem.CampaignBehaviors;
 using TaleWorlds.Core;
 using TaleWorlds.MountAndBlade;
 namespace selbevio
@@ -6,17 +9,17 @@ namespace selbevio
     {
         protected override void OnSubModuleLoad()
         {
-            new global::HarmonyLib.Harmony("selbevio").PatchAll(typeof(main).Assembly);
+            new Harmony("selbevio").PatchAll(typeof(main).Assembly);
         }
-        public override void OnGameInitializationFinished(global::TaleWorlds.Core.Game game)
+        public override void OnGameInitializationFinished(Game game)
         {
             // Campaign.Current is only valid in campaigns; other game modes return before it is
             // touched.
-            if (!(game.GameType is global::TaleWorlds.CampaignSystem.Campaign)) return;
+            if (!(game.GameType is Campaign)) return;
             // Runs after initialization so the behavior manager already holds the backstory
             // behavior.
-            global::TaleWorlds.CampaignSystem.Campaign.Current.CampaignBehaviorManager
-            .RemoveBehavior<global::TaleWorlds.CampaignSystem.CampaignBehaviors.BackstoryCampaignBehavior>();
+            Campaign.Current.CampaignBehaviorManager
+            .RemoveBehavior<BackstoryCampaignBehavior>();
         }
     }
 }
